@@ -133,9 +133,9 @@ namespace ASP {
             // btnEdit.
             @__ctrl.ID = "btnEdit";
             @__ctrl.Text = "Edit";
-            // GridView compares CommandName "edit" case-insensitively and raises RowEditing from
-            // it. Renaming the command stops edit mode from starting.
-            @__ctrl.CommandName = "edit";
+            // GridView raises RowEditing only for CommandName "Edit", matched case-sensitively
+            // under Mono. Renaming the command stops edit mode from starting.
+            @__ctrl.CommandName = "Edit";
             @__ctrl.ForeColor = System.Drawing.Color.Blue;
             
         #line 94 ""

@@ -10,6 +10,10 @@ namespace sbm
 {
     public partial class dataentrytredit : System.Web.UI.Page
     {
+        int LoggedinUserCategory;
+        int training_st;
+        string errorid;
+        string tblslno;
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -25,9 +29,12 @@ namespace sbm
                 Response.Redirect("Mainpage.aspx");
                 return;
             }
+            LoggedinUserCategory = int.Parse((string)Session["LoggedinUserCategory"]);
             if(!IsPostBack)
             {
+                distddl.Items.Add(new ListItem((string)Session["LoggedinUserDistrictcode"]));
                 Bind();
+                BindTRData();
             }
 
         }
@@ -106,7 +113,7 @@ namespace sbm
              HttpBrowserCapabilities browser = Request.Browser;
              // Browsers other than Chrome and Firefox always get columns 11 to 13 hidden and no
              // save button, whatever the role.
-             if (browser.Type == "Chrome" || browser.Type == "Firefox")
+             if (browser.Browser == "Chrome" || browser.Browser == "Firefox")
             {
                 if (LoggedinUserCategory == 7 || LoggedinUserCategory == 10 || LoggedinUserCategory == 11 ||
                     LoggedinUserCategory == 15 || LoggedinUserCategory == 5)
@@ -372,12 +379,17 @@ namespace sbm
             ds = dataaccess.ExecuteSP("Sp_GetDatasearch_finalWeb", arrPara);
             grid.DataSource = ds;
             grid.DataBind();
+            // The update that follows in a later request reads the opened row's scheme, mobile and id.
+            DataRow dr = ds.Tables[0].Rows[e.NewEditIndex];
+            Session["scm1"] = dr["scheme"].ToString();
+            Session["MOB"] = dr["mobile"].ToString();
+            Session["beni"] = dr["benid"].ToString();
             Panel1.Visible = true;
             MpeExportOption.Show();
             // This refreshes the category from session before the column rules below.
             LoggedinUserCategory = int.Parse(Session["LoggedinUserCategory"].ToString());
             HttpBrowserCapabilities browser = Request.Browser;
-            if (browser.Type == "Chrome" || browser.Type == "Firefox")
+            if (browser.Browser == "Chrome" || browser.Browser == "Firefox")
             {
                 // Unlike PreRender, category 16 is not in this list, so it keeps columns 11 to 13
                 // visible in edit mode. PreRender then applies its own rules before rendering.
@@ -400,6 +412,179 @@ namespace sbm
                 grid.Columns[12].Visible = false;
                 grid.Columns[13].Visible = false;
             }
+        }
+
+            protected DataTable GetTrainingStatus()
+        {
+            SqlParameter[] arrPara = new SqlParameter[1];
+            arrPara[0] = new SqlParameter("@ID", Session["LoggedinUser"].ToString());
+            DataTable tdt = dataaccess.ExecuteSP("Sp_GetTrainingStatus", arrPara).Tables[0];
+            if (tdt.Rows.Count > 0)
+            {
+                Session["training_st"] = tdt.Rows[0]["training_st"].ToString();
+            }
+            return tdt;
+        }
+
+        /// <summary>
+        /// Binds the beneficiary grid again through the same flag-4 search as Bind. A true argument also
+        /// clears the status label.
+        /// </summary>
+        protected void Search(bool clear)
+        {
+            if (clear)
+            {
+                distlbl.Text = "";
+            }
+            string delWardcode = "-1";
+            int LoggedinUsercategory = int.Parse(Session["LoggedinUserCategory"].ToString());
+            if (LoggedinUsercategory == 7 | LoggedinUsercategory == 11 | LoggedinUsercategory == 10 | LoggedinUsercategory == 15)
+            {
+                delWardcode = Session["LoggedinUserwardcode"].ToString();
+            }
+            int training_st = 0;
+            if (GetTrainingStatus().Rows.Count > 0)
+            {
+                training_st = int.Parse(Session["training_st"].ToString());
+            }
+            SqlParameter[] arrPara = new SqlParameter[5];
+            arrPara[0] = new SqlParameter("@Flag", 4);
+            arrPara[1] = new SqlParameter("@ID", Session["LoggedinUserDistrictcode"].ToString());
+            arrPara[2] = new SqlParameter("@ID1", Session["LoggedinUserblockcode"].ToString());
+            arrPara[3] = new SqlParameter("@ID3", delWardcode);
+            arrPara[4] = new SqlParameter("@ID2", training_st);
+            grid.DataSource = dataaccess.ExecuteSP("Sp_GetDatasearch_finalWeb", arrPara);
+            grid.DataBind();
+        }
+
+        /// <summary>
+        /// Fills the block list with the blocks of the district, keeping the selected block when it is still listed.
+        /// </summary>
+        protected void fnloadCombo3(string districtcode)
+        {
+            string selected = DropDownList1.SelectedValue;
+            SqlParameter[] arrPara = new SqlParameter[1];
+            arrPara[0] = new SqlParameter("@ID", districtcode);
+            DropDownList1.DataSource = dataaccess.ExecuteSP("Sp_GetBlock", arrPara);
+            DropDownList1.DataTextField = "blockname";
+            DropDownList1.DataValueField = "blockcode";
+            DropDownList1.DataBind();
+            if (DropDownList1.Items.FindByValue(selected) != null)
+            {
+                DropDownList1.SelectedValue = selected;
+            }
+        }
+
+        // The TR grid's text controls carry the IDs of the record's columns: a Label in the item template,
+        // a TextBox in the edit template.
+        static readonly string[] TRFields = { "ward", "fromhouse", "tohouse", "totnohouseholds", "micplanorg", "nirmalsathi", "nirmalbandhu" };
+
+        /// <summary>
+        /// Runs Sp_TRDataEntry with the flag and its thirteen values, trid to wastegivensm in call order, and
+        /// returns the procedure's Result.
+        /// </summary>
+        protected string TRDataEntry(int flag, string[] values, out DataSet ds)
+        {
+            string[] names = { "@trid", "@districtcode", "@blockcode", "@ward", "@fromhouse", "@tohouse", "@totnohouseholds", "@micplanorg", "@nirmalsathi", "@nirmalbandhu", "@month", "@year", "@wastegivensm" };
+            SqlParameter[] arrPara = new SqlParameter[15];
+            arrPara[0] = new SqlParameter("@Flag", flag);
+            for (int i = 0; i < names.Length; i++)
+            {
+                arrPara[i + 1] = new SqlParameter(names[i], values[i]);
+            }
+            arrPara[14] = new SqlParameter("@Result", SqlDbType.VarChar, 50);
+            arrPara[14].Direction = ParameterDirection.Output;
+            ds = dataaccess.ExecuteSP("Sp_TRDataEntry", arrPara);
+            return arrPara[14].Value.ToString();
+        }
+
+        /// <summary>
+        /// The values of the TR form for Sp_TRDataEntry, with the given record id, fields and waste answer.
+        /// </summary>
+        protected string[] TRValues(string trid, string[] fields, string wastegivensm)
+        {
+            return new string[] { trid, distddl.SelectedValue, DropDownList1.SelectedValue }.Concat(fields)
+                .Concat(new string[] { ddlMonth.SelectedValue, ddlYear.SelectedValue, wastegivensm }).ToArray();
+        }
+
+        protected void BindTRData()
+        {
+            DataSet ds;
+            TRDataEntry(1, new string[] { "0", Session["LoggedinUserDistrictcode"].ToString(), Session["LoggedinUserblockcode"].ToString(), "", "", "", "", "", "", "", "0", "0", "" }, out ds);
+            grdVwTRData.ShowFooter = true;
+            grdVwTRData.DataSource = ds;
+            grdVwTRData.DataBind();
+        }
+
+        /// <summary>
+        /// Saves the TR form as a new record. A record already saved for that ward, house range, month and year is refused.
+        /// </summary>
+        protected void SaveTRForm(string wastegivensm)
+        {
+            DataSet ds;
+            string[] fields = { txtWard.Text, txtFromHouse.Text, txtToHouse.Text, txtTotNoHouseholds.Text, txtMicPlanOrg.Text, txtNirmalSathi.Text, txtNirmalBandhu.Text };
+            if (TRDataEntry(2, TRValues("0", fields, wastegivensm), out ds) == "-1")
+            {
+                lblSaveErrorMsg.Text = "This ward, house range, month and year is already saved.";
+                return;
+            }
+            lblSaveErrorMsg.Text = "";
+            BindTRData();
+        }
+
+        protected void btnSave_Click(object sender, EventArgs e)
+        {
+            if (Page.IsValid)
+            {
+                SaveTRForm("");
+            }
+        }
+
+        protected void grdVwTRData_RowCommand(object sender, GridViewCommandEventArgs e)
+        {
+            if (e.CommandName == "insert")
+            {
+                SaveTRForm(((DropDownList)grdVwTRData.FooterRow.FindControl("ddlwastegivensm")).SelectedValue);
+            }
+        }
+
+        protected void grdVwTRData_RowEditing(object sender, GridViewEditEventArgs e)
+        {
+            grdVwTRData.EditIndex = e.NewEditIndex;
+            BindTRData();
+        }
+
+        protected void grdVwTRData_RowCancelingEdit(object sender, GridViewCancelEditEventArgs e)
+        {
+            grdVwTRData.EditIndex = -1;
+            BindTRData();
+        }
+
+        protected void grdVwTRData_RowUpdating(object sender, GridViewUpdateEventArgs e)
+        {
+            GridViewRow row = grdVwTRData.Rows[e.RowIndex];
+            string[] fields = TRFields.Select(f => ((TextBox)row.FindControl(f)).Text).ToArray();
+            DataSet ds;
+            TRDataEntry(3, TRValues(((Label)row.FindControl("lbltrid")).Text, fields, ((DropDownList)row.FindControl("wastegivensm")).SelectedValue), out ds);
+            grdVwTRData.EditIndex = -1;
+            BindTRData();
+        }
+
+        protected void grdVwTRData_RowDataBound(object sender, GridViewRowEventArgs e)
+        {
+            if (e.Row.RowType != DataControlRowType.DataRow)
+            {
+                return;
+            }
+            DataRowView record = (DataRowView)e.Row.DataItem;
+            foreach (string f in TRFields)
+            {
+                ((ITextControl)e.Row.FindControl(f)).Text = record[f].ToString();
+            }
+            ((Label)e.Row.FindControl("lbltrid")).Text = record["trid"].ToString();
+            ((Label)e.Row.FindControl("monthyear")).Text = record["month"] + "/" + record["year"];
+            // In the edit row this is the drop-down, whose Text selects the item of that value.
+            ((ITextControl)e.Row.FindControl("wastegivensm")).Text = record["wastegivensm"].ToString();
         }
 
     }
