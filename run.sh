@@ -11,15 +11,19 @@ state=${SBM_STATE:-/tmp/sbm}
 sql="mariadb --socket=$state/mysql.sock"
 
 stop() {
-  for pid in nginx fastcgi mysql; do
-    [ -f "$state/$pid.pid" ] && kill "$(cat "$state/$pid.pid")" 2>/dev/null || true
-    rm -f "$state/$pid.pid"
+  for name in nginx fastcgi mysql; do
+    if [ -f "$state/$name.pid" ]; then
+      pid=$(cat "$state/$name.pid")
+      kill "$pid" 2>/dev/null || true
+      while kill -0 "$pid" 2>/dev/null; do sleep 0.2; done
+      rm -f "$state/$name.pid"
+    fi
   done
 }
 
 start() {
   need=""
-  for p in mariadb-server mono-fastcgi-server4 mono-mcs nginx-light; do
+  for p in mariadb-server mono-fastcgi-server4 mono-mcs nginx-light curl; do
     dpkg -s $p >/dev/null 2>&1 || need="$need $p"
   done
   if [ -n "$need" ]; then
