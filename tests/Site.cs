@@ -51,6 +51,9 @@ namespace sbm.Tests
         public string Html;
         public Uri Url;
         public HttpStatusCode Status;
+        // When set to an UpdatePanel's ID, posts go as that panel's asynchronous postbacks and Html holds the
+        // panels that the answer refreshes.
+        public string AsyncPanel;
 
         public Browser(string userAgent = Site.Chrome)
         {
@@ -114,7 +117,15 @@ namespace sbm.Tests
                 fields[name] = value;
             if (button != null)
                 fields[button] = button;
-            await Read(await client.PostAsync(Url, new FormUrlEncodedContent(fields)));
+            var request = new HttpRequestMessage(HttpMethod.Post, Url);
+            if (AsyncPanel != null)
+            {
+                fields["ScriptManager1"] = AsyncPanel + "|" + (button ?? fields["__EVENTTARGET"]);
+                fields["__ASYNCPOST"] = "true";
+                request.Headers.Add("X-MicrosoftAjax", "Delta=true");
+            }
+            request.Content = new FormUrlEncodedContent(fields);
+            await Read(await client.SendAsync(request));
         }
 
         // What a link's __doPostBack does: the form posted with the link as event target.

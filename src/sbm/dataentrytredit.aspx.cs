@@ -542,6 +542,9 @@ namespace sbm
 
         protected void grdVwTRData_RowCommand(object sender, GridViewCommandEventArgs e)
         {
+            // Mono writes the nested UpdatePanel3 only into its parent's output, so on every command
+            // of the TR grid the parent refreshes with it.
+            UpdatePanel1.Update();
             if (e.CommandName == "insert")
             {
                 SaveTRForm(((DropDownList)grdVwTRData.FooterRow.FindControl("ddlwastegivensm")).SelectedValue);
