@@ -78,7 +78,7 @@ namespace sbm.Tests
         }
 
         [Fact]
-        public async Task A_date_not_in_day_month_year_form_is_not_saved()
+        public async Task A_date_not_in_day_month_year_form_is_not_saved_copied_or_told_by_SMS()
         {
             string user = Site.User(3);
             int slno = Site.Beneficiary(user, "Ram Das");
@@ -86,6 +86,8 @@ namespace sbm.Tests
             await Update(browser, "Shyam Das", "2021-03-07");
             Assert.Equal(HttpStatusCode.InternalServerError, browser.Status);
             Assert.Equal("Ram Das", Site.Sql("SELECT hhname FROM beneficiary WHERE slno = @p0", slno));
+            Assert.Equal(0L, Site.Sql("SELECT COUNT(*) FROM beneficiary_tap WHERE slno = @p0", slno));
+            Assert.Equal(0L, Messages(slno));
         }
     }
 }

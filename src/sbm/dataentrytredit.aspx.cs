@@ -153,6 +153,11 @@ namespace sbm
         {
             //SMS Integration 
             GridViewRow selectedRow = grid.Rows[e.RowIndex];
+            string dateofissue = (selectedRow.FindControl("txtdateofedit") as TextBox).Text;
+
+            // The date must be exactly dd/MM/yyyy, so "07/03/2021" is 7 March 2021. Any other form
+            // throws FormatException before the copy and the SMS, and the row is not saved.
+            DateTime date_of_issue = DateTime.ParseExact(dateofissue, "dd/MM/yyyy", null);
             // This needs DataKeyNames on the grid. Without it DataKeys is empty and the indexer
             // throws.
             string slno = grid.DataKeys[e.RowIndex].Value.ToString();
@@ -294,11 +299,6 @@ namespace sbm
             string holdno = (row.FindControl("txtholdingnoedit") as TextBox).Text;
             string road = (row.FindControl("txtroadedit") as TextBox).Text;
             string sgv = (row.FindControl("txtnamewguedit") as TextBox).Text;
-            string dateofissue = (row.FindControl("txtdateofedit") as TextBox).Text;
-
-            // The date must be exactly dd/MM/yyyy, so "07/03/2021" is 7 March 2021. Any other form
-            // throws FormatException and the row is not saved.
-            DateTime date_of_issue = DateTime.ParseExact(dateofissue, "dd/MM/yyyy", null);
             SqlParameter[] arrPara = new SqlParameter[7];
 
             // Categories 5 and 16 save with flag 6 and first run the identity check procedure. All
