@@ -8,7 +8,8 @@ namespace ASP {
     using AjaxControlToolkit;
     
     // The rest of the class that ASP.NET generated from dataentrytredit.aspx: the page tree around divtrData,
-    // the beneficiary grid in the popup, the TR form and the TR grid's columns.
+    // the beneficiary grid in the popup, the TR form and the TR grid's columns. The tree of divtrData itself is
+    // in dataentrytredit_aspx.divtrData.cs.
     public partial class dataentrytredit_aspx {
         
         public dataentrytredit_aspx() {
