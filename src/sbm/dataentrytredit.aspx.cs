@@ -17,7 +17,7 @@ namespace sbm
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if ((string)Session["LoggedinUser"] == null)
+            if (Session["LoggedinUser"] == null)
             {
                 Response.Redirect("Mainpage.aspx");
                 return;
@@ -41,8 +41,7 @@ namespace sbm
         protected void Bind()
         {
             int training_st = 0;
-            DataTable tdt = new DataTable();
-            tdt = GetTrainingStatus();
+            DataTable tdt = GetTrainingStatus();
             if (tdt.Rows.Count > 0)
             {
                 training_st = int.Parse(Session["training_st"].ToString());
@@ -60,7 +59,6 @@ namespace sbm
             // The procedure takes one comma-joined string. For example, district 05, block 012, no
             // ward and category 3 give "05,012,-1,3".
             string Param = (districtcode + "," + delBlockcode + "," + delWardcode + "," + LoggedinUsercategory);
-            DataSet dscheck = new DataSet();
 
             SqlParameter[] _arrPara1 = new SqlParameter[4];
             _arrPara1[0] = new SqlParameter("@Flag", 123);
@@ -68,7 +66,7 @@ namespace sbm
             _arrPara1[2] = new SqlParameter("@sRefNo", "");
             _arrPara1[3] = new SqlParameter("@Result", SqlDbType.VarChar, 2000);
             _arrPara1[3].Direction = ParameterDirection.Output;
-            dscheck = dataaccess.ExecuteSP("Sp_SchemewiseDataEntry", _arrPara1);
+            dataaccess.ExecuteSP("Sp_SchemewiseDataEntry", _arrPara1);
             String Result = _arrPara1[3].Value.ToString();
             // "0" means no beneficiary in this scope is under case hearing. Any other value is
             // read as "count,tablename". The page then hides the grid and the save button and
@@ -83,7 +81,7 @@ namespace sbm
                 int totalcount = int.Parse(val[0]);
                 string tablename = val[1];
 
-                lblerror.Text = "You have " + totalcount.ToString() + " beneficiaries in case hearing from this scheme table " + tablename + "<br> Please resolve first to update or delete the beneficiaries!";
+                lblerror.Text = "You have " + totalcount + " beneficiaries in case hearing from this scheme table " + tablename + "<br> Please resolve first to update or delete the beneficiaries!";
                 Panel1.Visible = false;
                 MpeExportOption.Show();
                 return;
@@ -190,7 +188,7 @@ namespace sbm
 
                     // A number with non-digit characters makes long.Parse throw. The catch below
                     // then shows the same success text and sends no SMS.
-                    long i = long.Parse(mobno);
+                    long.Parse(mobno);
                     string textbox = ((TextBox)selectedRow.Cells[7].FindControl("txtaadharedit")).Text;
 
                     // The reference is the last six characters of the edited text. For example, a
@@ -199,15 +197,14 @@ namespace sbm
                     string ReferanceNo = textbox.Substring(textbox.Length - 6, 6);
 
                     //SMS INTEGRATION
-                    string Param = (districtcode + "," + delBlockcode + "," + delWardcode + "," + LoggedinUsercategory + "," + slno + "," + scheme + ",Edit Case," + Session["LoggedinUserCatname"] + "," + mobno.ToString() + "," + ReferanceNo + ",2,3," + benid);
-                    DataSet dscheck = new DataSet();
+                    string Param = (districtcode + "," + delBlockcode + "," + delWardcode + "," + LoggedinUsercategory + "," + slno + "," + scheme + ",Edit Case," + Session["LoggedinUserCatname"] + "," + mobno + "," + ReferanceNo + ",2,3," + benid);
                     SqlParameter[] _arrPara2 = new SqlParameter[4];
                     _arrPara2[0] = new SqlParameter("@Flag", 1);
                     _arrPara2[1] = new SqlParameter("@ID", Param);
                     _arrPara2[2] = new SqlParameter("@sRefNo", "");
                     _arrPara2[3] = new SqlParameter("@Result", SqlDbType.VarChar, 1000);
                     _arrPara2[3].Direction = ParameterDirection.Output;
-                    dscheck = dataaccess.ExecuteSP("Sp_Customsmssch", _arrPara2);
+                    dataaccess.ExecuteSP("Sp_Customsmssch", _arrPara2);
                     string Result = _arrPara2[3].Value.ToString();
                     if (Result == null)
                     {
@@ -222,7 +219,7 @@ namespace sbm
                         distlbl.Text = "Benefeciary Edited Plz. Check SMS";
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     distlbl.Text = "Benefeciary Edited Plz. Check SMS";
                 }
@@ -239,8 +236,7 @@ namespace sbm
             }
 
 
-            DataTable tdt = new DataTable();
-            tdt = GetTrainingStatus();
+            DataTable tdt = GetTrainingStatus();
             if (tdt.Rows.Count > 0)
             {
                 training_st = int.Parse(Session["training_st"].ToString());
@@ -291,14 +287,13 @@ namespace sbm
 
 
             //GETTING UPDATABLE  VALUE FROM FROM WITH THE HELP OF LABLE
-            GridViewRow row = grid.Rows[e.RowIndex];
             // The hidden label must hold an integer id. Otherwise int.Parse throws before anything
             // is saved.
-            int slid = int.Parse((row.FindControl("lblslidId") as Label).Text);
-            string hhname = (row.FindControl("txthouseholdnameedit") as TextBox).Text;
-            string holdno = (row.FindControl("txtholdingnoedit") as TextBox).Text;
-            string road = (row.FindControl("txtroadedit") as TextBox).Text;
-            string sgv = (row.FindControl("txtnamewguedit") as TextBox).Text;
+            int slid = int.Parse((selectedRow.FindControl("lblslidId") as Label).Text);
+            string hhname = (selectedRow.FindControl("txthouseholdnameedit") as TextBox).Text;
+            string holdno = (selectedRow.FindControl("txtholdingnoedit") as TextBox).Text;
+            string road = (selectedRow.FindControl("txtroadedit") as TextBox).Text;
+            string sgv = (selectedRow.FindControl("txtnamewguedit") as TextBox).Text;
             SqlParameter[] arrPara = new SqlParameter[7];
 
             // Categories 5 and 16 save with flag 6 and first run the identity check procedure. All
@@ -363,8 +358,7 @@ namespace sbm
                 delWardcode = Session["LoggedinUserwardcode"].ToString();
             }
             int training_st = 0;
-            DataTable tdt = new DataTable();
-            tdt = GetTrainingStatus();
+            DataTable tdt = GetTrainingStatus();
             if (tdt.Rows.Count > 0)
             {
                 training_st = int.Parse(Session["training_st"].ToString());
@@ -414,7 +408,7 @@ namespace sbm
             }
         }
 
-            protected DataTable GetTrainingStatus()
+        protected DataTable GetTrainingStatus()
         {
             SqlParameter[] arrPara = new SqlParameter[1];
             arrPara[0] = new SqlParameter("@ID", Session["LoggedinUser"].ToString());
