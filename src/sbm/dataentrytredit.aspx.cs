@@ -47,18 +47,18 @@ namespace sbm
                 training_st = int.Parse(Session["training_st"].ToString());
             }
             string districtcode = Session["LoggedinUserDistrictcode"].ToString();
-            string delBlockcode = Session["LoggedinUserblockcode"].ToString();
-            string delWardcode = "-1";
+            string blockcode = Session["LoggedinUserblockcode"].ToString();
+            string wardcode = "-1";
             int LoggedinUsercategory = int.Parse(Session["LoggedinUserCategory"].ToString());
             // Ward-level categories 7, 10, 11 and 15 are limited to their own ward. Every other
             // category gets "-1" as the ward code.
             if (LoggedinUsercategory == 7 | LoggedinUsercategory == 11 | LoggedinUsercategory == 10 | LoggedinUsercategory == 15)
             {
-                delWardcode = Session["LoggedinUserwardcode"].ToString();
+                wardcode = Session["LoggedinUserwardcode"].ToString();
             }
             // The procedure takes one comma-joined string. For example, district 05, block 012, no
             // ward and category 3 give "05,012,-1,3".
-            string Param = (districtcode + "," + delBlockcode + "," + delWardcode + "," + LoggedinUsercategory);
+            string Param = (districtcode + "," + blockcode + "," + wardcode + "," + LoggedinUsercategory);
 
             SqlParameter[] _arrPara1 = new SqlParameter[4];
             _arrPara1[0] = new SqlParameter("@Flag", 123);
@@ -91,8 +91,8 @@ namespace sbm
             SqlParameter[] arrPara = new SqlParameter[5];
             arrPara[0] = new SqlParameter("@Flag", 4);
             arrPara[1] = new SqlParameter("@ID", districtcode);
-            arrPara[2] = new SqlParameter("@ID1", delBlockcode);
-            arrPara[3] = new SqlParameter("@ID3", delWardcode);
+            arrPara[2] = new SqlParameter("@ID1", blockcode);
+            arrPara[3] = new SqlParameter("@ID3", wardcode);
             arrPara[4] = new SqlParameter("@ID2", training_st);
             ds = dataaccess.ExecuteSP("Sp_GetDatasearch_finalWeb", arrPara);
 
@@ -171,12 +171,12 @@ namespace sbm
             string error = Session["errr"].ToString();
             string benid = Session["beni"].ToString();
             string districtcode = Session["LoggedinUserDistrictcode"].ToString();
-            string delBlockcode = Session["LoggedinUserblockcode"].ToString();
-            string delWardcode = "-1";
+            string blockcode = Session["LoggedinUserblockcode"].ToString();
+            string wardcode = "-1";
             int LoggedinUsercategory = int.Parse(Session["LoggedinUserCategory"].ToString());
             if (LoggedinUsercategory == 7 | LoggedinUsercategory == 11 | LoggedinUsercategory == 10 | LoggedinUsercategory == 15)
             {
-                delWardcode = Session["LoggedinUserwardcode"].ToString();
+                wardcode = Session["LoggedinUserwardcode"].ToString();
             }
 
 
@@ -189,15 +189,15 @@ namespace sbm
                     // A number with non-digit characters makes long.Parse throw. The catch below
                     // then shows the same success text and sends no SMS.
                     long.Parse(mobno);
-                    string textbox = ((TextBox)selectedRow.Cells[7].FindControl("txtaadharedit")).Text;
+                    string aadhar = ((TextBox)selectedRow.Cells[7].FindControl("txtaadharedit")).Text;
 
                     // The reference is the last six characters of the edited text. For example, a
                     // 12-character value gives characters 7 to 12. Fewer than six characters
                     // throws, which the catch absorbs.
-                    string ReferanceNo = textbox.Substring(textbox.Length - 6, 6);
+                    string ReferanceNo = aadhar.Substring(aadhar.Length - 6, 6);
 
                     //SMS INTEGRATION
-                    string Param = (districtcode + "," + delBlockcode + "," + delWardcode + "," + LoggedinUsercategory + "," + slno + "," + scheme + ",Edit Case," + Session["LoggedinUserCatname"] + "," + mobno + "," + ReferanceNo + ",2,3," + benid);
+                    string Param = (districtcode + "," + blockcode + "," + wardcode + "," + LoggedinUsercategory + "," + slno + "," + scheme + ",Edit Case," + Session["LoggedinUserCatname"] + "," + mobno + "," + ReferanceNo + ",2,3," + benid);
                     SqlParameter[] _arrPara2 = new SqlParameter[4];
                     _arrPara2[0] = new SqlParameter("@Flag", 1);
                     _arrPara2[1] = new SqlParameter("@ID", Param);
@@ -293,7 +293,7 @@ namespace sbm
             string hhname = (selectedRow.FindControl("txthouseholdnameedit") as TextBox).Text;
             string holdno = (selectedRow.FindControl("txtholdingnoedit") as TextBox).Text;
             string road = (selectedRow.FindControl("txtroadedit") as TextBox).Text;
-            string sgv = (selectedRow.FindControl("txtnamewguedit") as TextBox).Text;
+            string namewgu = (selectedRow.FindControl("txtnamewguedit") as TextBox).Text;
             SqlParameter[] arrPara = new SqlParameter[7];
 
             // Categories 5 and 16 save with flag 6 and first run the identity check procedure. All
@@ -305,7 +305,7 @@ namespace sbm
                 arrPara[2] = new SqlParameter("@ID1", hhname);
                 arrPara[3] = new SqlParameter("@ID2", holdno);
                 arrPara[4] = new SqlParameter("@ID3", road);
-                arrPara[5] = new SqlParameter("@ID4", sgv);
+                arrPara[5] = new SqlParameter("@ID4", namewgu);
                 arrPara[6] = new SqlParameter("@date_of_issue", date_of_issue);
 
                 SqlParameter[] arrPara1 = new SqlParameter[2];
@@ -321,7 +321,7 @@ namespace sbm
                 arrPara[2] = new SqlParameter("@ID1", hhname);
                 arrPara[3] = new SqlParameter("@ID2", holdno);
                 arrPara[4] = new SqlParameter("@ID3", road);
-                arrPara[5] = new SqlParameter("@ID4", sgv);
+                arrPara[5] = new SqlParameter("@ID4", namewgu);
                 arrPara[6] = new SqlParameter("@date_of_issue", date_of_issue);
 
 
@@ -348,14 +348,14 @@ namespace sbm
             // EditIndex must be set before DataBind so the chosen row renders its edit template.
             grid.EditIndex = e.NewEditIndex;
             string districtcode = Session["LoggedinUserDistrictcode"].ToString();
-            string delBlockcode = Session["LoggedinUserblockcode"].ToString();
-            string delWardcode = "-1";
+            string blockcode = Session["LoggedinUserblockcode"].ToString();
+            string wardcode = "-1";
             int LoggedinUsercategory = int.Parse(Session["LoggedinUserCategory"].ToString());
             // This mixes | and ||. Because all operands are bools, the result is the same
             // ward-level set as in Bind.
             if (LoggedinUsercategory == 7 | LoggedinUsercategory == 11 | LoggedinUsercategory == 10 || LoggedinUsercategory == 15)
             {
-                delWardcode = Session["LoggedinUserwardcode"].ToString();
+                wardcode = Session["LoggedinUserwardcode"].ToString();
             }
             int training_st = 0;
             DataTable tdt = GetTrainingStatus();
@@ -367,8 +367,8 @@ namespace sbm
             SqlParameter[] arrPara = new SqlParameter[5];
             arrPara[0] = new SqlParameter("@Flag", 4);
             arrPara[1] = new SqlParameter("@ID", districtcode);
-            arrPara[2] = new SqlParameter("@ID1", delBlockcode);
-            arrPara[3] = new SqlParameter("@ID3", delWardcode);
+            arrPara[2] = new SqlParameter("@ID1", blockcode);
+            arrPara[3] = new SqlParameter("@ID3", wardcode);
             arrPara[4] = new SqlParameter("@ID2", training_st);
             ds = dataaccess.ExecuteSP("Sp_GetDatasearch_finalWeb", arrPara);
             grid.DataSource = ds;
@@ -430,11 +430,11 @@ namespace sbm
             {
                 distlbl.Text = "";
             }
-            string delWardcode = "-1";
+            string wardcode = "-1";
             int LoggedinUsercategory = int.Parse(Session["LoggedinUserCategory"].ToString());
             if (LoggedinUsercategory == 7 | LoggedinUsercategory == 11 | LoggedinUsercategory == 10 | LoggedinUsercategory == 15)
             {
-                delWardcode = Session["LoggedinUserwardcode"].ToString();
+                wardcode = Session["LoggedinUserwardcode"].ToString();
             }
             int training_st = 0;
             if (GetTrainingStatus().Rows.Count > 0)
@@ -445,7 +445,7 @@ namespace sbm
             arrPara[0] = new SqlParameter("@Flag", 4);
             arrPara[1] = new SqlParameter("@ID", Session["LoggedinUserDistrictcode"].ToString());
             arrPara[2] = new SqlParameter("@ID1", Session["LoggedinUserblockcode"].ToString());
-            arrPara[3] = new SqlParameter("@ID3", delWardcode);
+            arrPara[3] = new SqlParameter("@ID3", wardcode);
             arrPara[4] = new SqlParameter("@ID2", training_st);
             grid.DataSource = dataaccess.ExecuteSP("Sp_GetDatasearch_finalWeb", arrPara);
             grid.DataBind();
