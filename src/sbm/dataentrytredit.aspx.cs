@@ -131,7 +131,7 @@ namespace sbm
                 if (LoggedinUserCategory == 5 || LoggedinUserCategory == 16)
                 {
                     btnSave.Visible = true;
-                    fnloadCombo3(distddl.SelectedValue);
+                    fnloadBlocks(distddl.SelectedValue);
                 }
                 else
                 {
@@ -144,7 +144,7 @@ namespace sbm
                 grid.Columns[12].Visible = false;
                 grid.Columns[13].Visible = false;
                 btnSave.Visible = false;
-                fnloadCombo3(distddl.SelectedValue);
+                fnloadBlocks(distddl.SelectedValue);
             }
         }
         protected void grid_RowUpdating(object sender, GridViewUpdateEventArgs e)
@@ -454,7 +454,7 @@ namespace sbm
         /// <summary>
         /// Fills the block list with the blocks of the district, keeping the selected block when it is still listed.
         /// </summary>
-        protected void fnloadCombo3(string districtcode)
+        protected void fnloadBlocks(string districtcode)
         {
             string selected = DropDownList1.SelectedValue;
             SqlParameter[] arrPara = new SqlParameter[1];
